@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace Ixdalor
+{
+    public partial class PestOccurrenceForm : Form
+    {
+        public PestOccurrenceForm()
+        {
+            InitializeComponent();
+            
+        }
+    }
+}
