@@ -22,6 +22,14 @@ namespace Ixdalor
         private Label messageLabel;
         private MenuItem refreshMenuItem;
         private MenuItem aboutMenuItem;
+        private MenuItem viewDataMenuItem;
+        private MenuItem sensorsMenuItem;
+        private MenuItem configurationMenuItem;
+        private MenuItem reportMenuItem;
+        private MenuItem sprayingMenuItem;
+        private MenuItem diseaseOutbreakMenuItem;
+        private MenuItem pestOccurrenceMenuItem;
+        private MenuItem extremeEventMenuItem;
 
         private UserSettings userSettings;
         private LoginForm loginForm;
@@ -65,6 +73,14 @@ namespace Ixdalor
             this.stationsMenuItem = new System.Windows.Forms.MenuItem();
             this.refreshMenuItem = new System.Windows.Forms.MenuItem();
             this.aboutMenuItem = new System.Windows.Forms.MenuItem();
+            this.viewDataMenuItem = new System.Windows.Forms.MenuItem();
+            this.sensorsMenuItem = new System.Windows.Forms.MenuItem();
+            this.configurationMenuItem = new System.Windows.Forms.MenuItem();
+            this.reportMenuItem = new System.Windows.Forms.MenuItem();
+            this.sprayingMenuItem = new System.Windows.Forms.MenuItem();
+            this.diseaseOutbreakMenuItem = new System.Windows.Forms.MenuItem();
+            this.pestOccurrenceMenuItem = new System.Windows.Forms.MenuItem();
+            this.extremeEventMenuItem = new System.Windows.Forms.MenuItem();
             this.graphPanel = new System.Windows.Forms.Panel();
             this.messageLabel = new System.Windows.Forms.Label();
             this.SuspendLayout();
@@ -84,6 +100,10 @@ namespace Ixdalor
             this.menuMenuItem.MenuItems.Add(this.userSettingsMenuItem);
             this.menuMenuItem.MenuItems.Add(this.stationsMenuItem);
             this.menuMenuItem.MenuItems.Add(this.refreshMenuItem);
+            this.menuMenuItem.MenuItems.Add(this.viewDataMenuItem);
+            this.menuMenuItem.MenuItems.Add(this.sensorsMenuItem);
+            this.menuMenuItem.MenuItems.Add(this.configurationMenuItem);
+            this.menuMenuItem.MenuItems.Add(this.reportMenuItem);
             this.menuMenuItem.MenuItems.Add(this.aboutMenuItem);
             this.menuMenuItem.Text = "Menu";
             // 
@@ -106,6 +126,49 @@ namespace Ixdalor
             // 
             this.aboutMenuItem.Text = "About";
             this.aboutMenuItem.Click += new System.EventHandler(this.aboutMenuItem_Click);
+            // 
+            // viewDataMenuItem
+            // 
+            this.viewDataMenuItem.Text = "View data";
+            this.viewDataMenuItem.Click += new System.EventHandler(this.viewDataMenuItem_Click);
+            // 
+            // sensorsMenuItem
+            // 
+            this.sensorsMenuItem.Text = "Sensors";
+            this.sensorsMenuItem.Click += new System.EventHandler(this.sensorsMenuItem_Click);
+            // 
+            // configurationMenuItem
+            // 
+            this.configurationMenuItem.Text = "Configuration";
+            this.configurationMenuItem.Click += new System.EventHandler(this.configurationMenuItem_Click);
+            // 
+            // reportMenuItem
+            // 
+            this.reportMenuItem.MenuItems.Add(this.sprayingMenuItem);
+            this.reportMenuItem.MenuItems.Add(this.diseaseOutbreakMenuItem);
+            this.reportMenuItem.MenuItems.Add(this.pestOccurrenceMenuItem);
+            this.reportMenuItem.MenuItems.Add(this.extremeEventMenuItem);
+            this.reportMenuItem.Text = "Report";
+            // 
+            // sprayingMenuItem
+            // 
+            this.sprayingMenuItem.Text = "Spraying";
+            this.sprayingMenuItem.Click += new System.EventHandler(this.sprayingMenuItem_Click);
+            // 
+            // diseaseOutbreakMenuItem
+            // 
+            this.diseaseOutbreakMenuItem.Text = "Disease outbreak";
+            this.diseaseOutbreakMenuItem.Click += new System.EventHandler(this.diseaseOutbreakMenuItem_Click);
+            // 
+            // pestOccurrenceMenuItem
+            // 
+            this.pestOccurrenceMenuItem.Text = "Pest occurrence";
+            this.pestOccurrenceMenuItem.Click += new System.EventHandler(this.pestOccurrenceMenuItem_Click);
+            // 
+            // extremeEventMenuItem
+            // 
+            this.extremeEventMenuItem.Text = "Extreme event";
+            this.extremeEventMenuItem.Click += new System.EventHandler(this.extremeEventMenuItem_Click);
             // 
             // graphPanel
             // 
@@ -171,6 +234,48 @@ namespace Ixdalor
             AboutForm eaboutForm = new AboutForm();
             eaboutForm.Owner = this;
             eaboutForm.Show();
+        }
+
+        private void viewDataMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowOwned(new ViewDataForm());
+        }
+
+        private void sensorsMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowOwned(new SensorsForm());
+        }
+
+        private void configurationMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowOwned(new ConfigurationForm());
+        }
+
+        private void sprayingMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowOwned(new SprayingForm());
+        }
+
+        private void diseaseOutbreakMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowOwned(new DiseaseOutbreakForm());
+        }
+
+        private void pestOccurrenceMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowOwned(new PestOccurrenceForm());
+        }
+
+        private void extremeEventMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowOwned(new ExtremeEventForm());
+        }
+
+        // Opens a page over this one, as the About item does.
+        private void ShowOwned(Form form)
+        {
+            form.Owner = this;
+            form.Show();
         }
 
         private void exitMenuItem_Click(object sender, EventArgs e)

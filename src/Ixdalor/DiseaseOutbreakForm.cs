@@ -16,6 +16,7 @@ namespace Ixdalor
 
 		private void cancelMenuItem_Click(object sender, System.EventArgs e)
 		{
+			this.Dispose();
 		}
 
 		protected override void Dispose( bool disposing )

@@ -27,6 +27,11 @@ namespace Ixdalor
             InitializeComponent();
         }
 
+        private void cancelMenuItem_Click(object sender, System.EventArgs e)
+        {
+            this.Dispose();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)
@@ -135,6 +140,7 @@ namespace Ixdalor
 			// cancelMenuItem
 			// 
 			this.cancelMenuItem.Text = "Cancel";
+			this.cancelMenuItem.Click += new System.EventHandler(this.cancelMenuItem_Click);
 			// 
 			// saveMenuItem
 			// 

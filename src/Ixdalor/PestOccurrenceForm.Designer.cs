@@ -186,6 +186,7 @@ namespace Ixdalor
             // cancelMenuItem
             //
             this.cancelMenuItem.Text = "Cancel";
+            this.cancelMenuItem.Click += new System.EventHandler(this.cancelMenuItem_Click);
             //
             // saveMenuItem
             //

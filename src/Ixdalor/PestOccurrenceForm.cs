@@ -9,5 +9,10 @@ namespace Ixdalor
             InitializeComponent();
             
         }
+
+        private void cancelMenuItem_Click(object sender, System.EventArgs e)
+        {
+            this.Dispose();
+        }
     }
 }

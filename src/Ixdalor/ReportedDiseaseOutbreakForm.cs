@@ -54,6 +54,7 @@ namespace Ixdalor
 			// cancelMenuItem
 			// 
 			this.cancelMenuItem.Text = "Cancel";
+			this.cancelMenuItem.Click += new System.EventHandler(this.cancelMenuItem_Click);
 			// 
 			// ReportedDiseaseOutbreakForm
 			// 
@@ -66,6 +67,11 @@ namespace Ixdalor
 			this.Name = "ReportedDiseaseOutbreakForm";
 			this.Text = "Reported disease outbreak";
 			this.ResumeLayout(false);
+        }
+
+        private void cancelMenuItem_Click(object sender, System.EventArgs e)
+        {
+            this.Dispose();
         }
 
 	}

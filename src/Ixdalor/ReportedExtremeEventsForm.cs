@@ -23,6 +23,11 @@ namespace Ixdalor
 						InitializeComponent();
 						createRExtremeEvent();
 				}
+
+				private void cancelMenuItem_Click(object sender, System.EventArgs e)
+				{
+					this.Dispose();
+				}
 				
 				
 				private void createRExtremeEvent()
@@ -99,6 +104,7 @@ namespace Ixdalor
 						// cancelMenuItem
 						//
 						this.cancelMenuItem.Text = "Cancel";
+						this.cancelMenuItem.Click += new System.EventHandler(this.cancelMenuItem_Click);
 						//
 						// viewMenuItem
 						//

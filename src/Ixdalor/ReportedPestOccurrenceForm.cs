@@ -51,6 +51,7 @@ namespace Ixdalor
             // cancelMenuItem
             // 
             this.cancelMenuItem.Text = "Cancel";
+            this.cancelMenuItem.Click += new System.EventHandler(this.cancelMenuItem_Click);
             // 
             // ReportedPestOccurrenceForm
             // 
@@ -67,6 +68,11 @@ namespace Ixdalor
         public ReportedPestOccurrenceForm()
 		{
 			InitializeComponent();
+		}
+
+		private void cancelMenuItem_Click(object sender, System.EventArgs e)
+		{
+			this.Dispose();
 		}
 
 

@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using QCChart2D;
-using Ixdalor.canopyWebSrv;
 namespace Ixdalor
 {
 	/// <summary>
@@ -49,6 +47,7 @@ namespace Ixdalor
 			// cancelMenuItem
 			// 
 			this.cancelMenuItem.Text = "Cancel";
+			this.cancelMenuItem.Click += new System.EventHandler(this.cancelMenuItem_Click);
 			// 
 			// rSprayingDataGrid
 			// 
@@ -80,6 +79,11 @@ namespace Ixdalor
 		public ReportedSprayingForm()
 		{
 			InitializeComponent();
+		}
+
+		private void cancelMenuItem_Click(object sender, System.EventArgs e)
+		{
+			this.Dispose();
 		}
 	}
 }

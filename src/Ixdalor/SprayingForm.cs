@@ -210,6 +210,7 @@ namespace Ixdalor
             // cancelMenuItem
             // 
             this.cancelMenuItem.Text = "Cancel";
+            this.cancelMenuItem.Click += new System.EventHandler(this.cancelMenuItem_Click);
             // 
             // saveMenuItem
             // 
@@ -243,6 +244,11 @@ namespace Ixdalor
 		public SprayingForm()
 		{
 			InitializeComponent();
+		}
+
+		private void cancelMenuItem_Click(object sender, System.EventArgs e)
+		{
+			this.Dispose();
 		}
     }
 }

@@ -63,6 +63,7 @@ namespace Ixdalor
             // cancelMenuItem
             // 
             this.cancelMenuItem.Text = "Cancel";
+            this.cancelMenuItem.Click += new System.EventHandler(this.cancelMenuItem_Click);
             // 
             // stationDataLabel
             // 
@@ -180,6 +181,11 @@ namespace Ixdalor
 			InitializeComponent();
 		}
 
+		private void cancelMenuItem_Click(object sender, System.EventArgs e)
+		{
+			this.Dispose();
+		}
+
         /// <summary>
         /// Each tap creates and shows a new form without waiting for it to close. This form keeps
         /// no reference to it, so repeated taps open extra pages instead of reusing one.
@@ -224,9 +230,12 @@ namespace Ixdalor
                reportedExtremeEventsForm.Show();
         }
 
+        /// <summary>
+        /// View data is opened from the disease-climate graph, so closing it shows the graph.
+        /// </summary>
         private void diseaseModelButton_Click(object sender, System.EventArgs e)
         {
-
+            this.Dispose();
         }
     }
 }

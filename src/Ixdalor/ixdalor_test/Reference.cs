@@ -1755,4 +1755,100 @@ namespace Ixdalor.ixdalor_test {
             }
         }
     }
+    
+    /// <summary>
+    /// Size of the flat ReturnDataSet: s_row_count counts its values and s_field_count the fields
+    /// of a row, so the rows are the one divided by the other.
+    /// </summary>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class StructRecordSetInfo {
+        
+        private int s_row_countField;
+        
+        public int s_row_count {
+            get {
+                return this.s_row_countField;
+            }
+            set {
+                this.s_row_countField = value;
+            }
+        }
+        
+        private int s_field_countField;
+        
+        public int s_field_count {
+            get {
+                return this.s_field_countField;
+            }
+            set {
+                this.s_field_countField = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Response types that only a proxy signature names: no caller reads them, so this class and the
+    /// empty ones after it map no member.
+    /// </summary>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class struct_cidistationlist2_GetFirstData {
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class struct_cidistationlist2_GetNextData {
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class struct_cidistationlist_GetFirstData {
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class struct_cidistationlist_GetNextData {
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class struct__cidistationlist_GetFirstData {
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class struct__cidistationlist_GetNextData {
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class struct_cidistationdata_GetFirstData {
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class struct_cidistationdata_GetLastData {
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class struct_cidistationdata_GetNextData {
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class struct_cidistationdata_GetPrevData {
+    }
 }

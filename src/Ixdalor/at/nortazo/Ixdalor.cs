@@ -1293,4 +1293,173 @@ namespace Ixdalor.at.nortazo {
             }
         }
     }
+    
+    /// <summary>
+    /// Size of the flat ReturnDataSet: s_row_count counts its values and s_field_count the fields
+    /// of a row, so the rows are the one divided by the other.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    public class StructRecordSetInfo
+    {
+        
+        private int s_row_countField;
+        
+        public int s_row_count
+        {
+            get
+            {
+                return this.s_row_countField;
+            }
+            set
+            {
+                this.s_row_countField = value;
+            }
+        }
+        
+        private int s_field_countField;
+        
+        public int s_field_count
+        {
+            get
+            {
+                return this.s_field_countField;
+            }
+            set
+            {
+                this.s_field_countField = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Result parameters of the station list: station_code holds the number of stations in the
+    /// answer.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    public class struct_cidistationlist2_GetFirstReturnParams
+    {
+        
+        private int station_codeField;
+        
+        public int station_code
+        {
+            get
+            {
+                return this.station_codeField;
+            }
+            set
+            {
+                this.station_codeField = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Result of the station list call, read by UserSettings.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    public class struct_cidistationlist2_GetFirstData
+    {
+        
+        private struct_cidistationlist2_GetFirstReturnParams returnParamsField;
+        
+        public struct_cidistationlist2_GetFirstReturnParams ReturnParams
+        {
+            get
+            {
+                return this.returnParamsField;
+            }
+            set
+            {
+                this.returnParamsField = value;
+            }
+        }
+        
+        private DataSetStruct dataSetMainField;
+        
+        public DataSetStruct DataSetMain
+        {
+            get
+            {
+                return this.dataSetMainField;
+            }
+            set
+            {
+                this.dataSetMainField = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Response types that only a proxy signature names: no caller reads them, so this class and the
+    /// empty ones after it map no member.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    public class struct_cidistationlist2_GetNextData
+    {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    public class struct_cidistationlist_GetFirstData
+    {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    public class struct_cidistationlist_GetNextData
+    {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    public class struct__cidistationlist_GetFirstData
+    {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    public class struct__cidistationlist_GetNextData
+    {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    public class struct_cidistationdata_GetFirstData
+    {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    public class struct_cidistationdata_GetLastData
+    {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    public class struct_cidistationdata_GetNextData
+    {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://nortazo.at")]
+    public class struct_cidistationdata_GetPrevData
+    {
+    }
 }
