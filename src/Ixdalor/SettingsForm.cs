@@ -111,7 +111,7 @@ namespace Ixdalor
 			this.Controls.Add(this.userNameLabel);
 			this.Menu = this.settingsFormMenu;
 			this.Name = "SettingsForm";
-			this.Text = "Done";
+			this.Text = "User settings";
 			this.ResumeLayout(false);
 		}
 		#endregion
