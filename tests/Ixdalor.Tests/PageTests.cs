@@ -47,7 +47,7 @@ namespace Ixdalor.Tests
 			Directory.CreateDirectory(dir);
 			File.WriteAllText(Path.Combine(dir, "iexplore"),
 				"#!/bin/sh\nexec \"" + Path.Combine(Root, "stubs", "iexplore") + "\" \"$@\" > \"" + output + "\"\n");
-			Run(() => System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(dir, "iexplore")).WaitForExit());
+			System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(dir, "iexplore")).WaitForExit();
 			string path = Environment.GetEnvironmentVariable("PATH");
 			Environment.SetEnvironmentVariable("PATH", dir + Path.PathSeparator + path);
 			try

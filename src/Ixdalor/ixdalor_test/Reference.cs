@@ -1767,6 +1767,8 @@ namespace Ixdalor.ixdalor_test {
         
         private int s_row_countField;
         
+        private int s_field_countField;
+        
         public int s_row_count {
             get {
                 return this.s_row_countField;
@@ -1775,8 +1777,6 @@ namespace Ixdalor.ixdalor_test {
                 this.s_row_countField = value;
             }
         }
-        
-        private int s_field_countField;
         
         public int s_field_count {
             get {

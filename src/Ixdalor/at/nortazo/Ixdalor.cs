@@ -1306,6 +1306,8 @@ namespace Ixdalor.at.nortazo {
         
         private int s_row_countField;
         
+        private int s_field_countField;
+        
         public int s_row_count
         {
             get
@@ -1317,8 +1319,6 @@ namespace Ixdalor.at.nortazo {
                 this.s_row_countField = value;
             }
         }
-        
-        private int s_field_countField;
         
         public int s_field_count
         {
@@ -1369,6 +1369,8 @@ namespace Ixdalor.at.nortazo {
         
         private struct_cidistationlist2_GetFirstReturnParams returnParamsField;
         
+        private DataSetStruct dataSetMainField;
+        
         public struct_cidistationlist2_GetFirstReturnParams ReturnParams
         {
             get
@@ -1380,8 +1382,6 @@ namespace Ixdalor.at.nortazo {
                 this.returnParamsField = value;
             }
         }
-        
-        private DataSetStruct dataSetMainField;
         
         public DataSetStruct DataSetMain
         {
