@@ -127,7 +127,7 @@ namespace Ixdalor
 			this.torrotixLinkLabel.Size = new System.Drawing.Size(234, 20);
 			this.torrotixLinkLabel.TabIndex = 7;
 			this.torrotixLinkLabel.Text = "Torrotix";
-			this.torrotixLinkLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.torrotixLinkLabel.TextAlign = System.Drawing.ContentAlignment.TopLeft;
 			this.torrotixLinkLabel.Click += new System.EventHandler(this.torrotixLinkLabel_Click);
 			// 
 			// AboutForm

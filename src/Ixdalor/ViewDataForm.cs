@@ -158,6 +158,7 @@ namespace Ixdalor
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(240, 268);
+            this.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
             this.Controls.Add(this.diseaseModelButton);
             this.Controls.Add(this.extremeEventsButton);
             this.Controls.Add(this.pestOccurrencesButton);
