@@ -331,12 +331,14 @@ namespace Ixdalor
             }
             catch (System.Web.Services.Protocols.SoapException se)
             {
+                userSettings.StationSerialNumberChanged = false;
                 graphPanel.Invoke(new EventHandler(UpdateMessageLabelHide));
                 MessageBox.Show(se.GetType() + "\n" + se.Message);
                 return;
             }
             catch (Exception ex)
             {
+                userSettings.StationSerialNumberChanged = false;
                 graphPanel.Invoke(new EventHandler(UpdateMessageLabelHide));
                 MessageBox.Show(ex.GetType() + "\n" + ex.Message);
                 return;
@@ -357,6 +359,8 @@ namespace Ixdalor
             if (records < 24)
             {
                 userSettings.StationSerialNumberChanged = false;
+                for (int i = graphPanel.Controls.Count - 1; i >= 0; i--)
+                    graphPanel.Controls[i].Dispose();
                 graphPanel.Controls.Clear();
                 messageLabel.Text = "Not enough data to display graph for station " + userSettings.StationSerialNumber;
                 graphPanel.Invoke(new EventHandler(UpdateMessageLabelShow));
@@ -553,6 +557,8 @@ namespace Ixdalor
         {
             chartvu.Dock = DockStyle.Fill;
             chartvu.PreferredSize = graphPanel.ClientSize;
+            for (int i = graphPanel.Controls.Count - 1; i >= 0; i--)
+                graphPanel.Controls[i].Dispose();
             graphPanel.Controls.Clear();
             graphPanel.Controls.Add(chartvu);
         }

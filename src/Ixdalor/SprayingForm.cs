@@ -139,7 +139,7 @@ namespace Ixdalor
             // 
             // eventDateDateTimePicker
             // 
-            this.eventDateDateTimePicker.CustomFormat = "dd.MM.yyyy hh:mm";
+            this.eventDateDateTimePicker.CustomFormat = "dd.MM.yyyy HH:mm";
             this.eventDateDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.eventDateDateTimePicker.Location = new System.Drawing.Point(89, 137);
             this.eventDateDateTimePicker.MinDate = new System.DateTime(2001, 1, 1, 0, 0, 0, 0);

@@ -1,4 +1,7 @@
+using System;
 using System.Linq;
+using System.Net;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -61,6 +64,31 @@ namespace Ixdalor.Tests
 			Assert.Equal("Not enough data to display graph for station 00000412", Get(() => messageLabel.Text));
 			Assert.True(Get(() => messageLabel.Visible));
 			Assert.Null(Plot(page));
+		}
+
+		[Fact]
+		public void AFailedReloadIsNotSentAgainWhenThePageComesBack()
+		{
+			DiseaseClimateForm page = GraphPage();
+			Label messageLabel = Find<Label>(page, "messageLabel");
+			// A proxy that refuses: this machine's port 9 has no server.
+			IWebProxy stationService = WebRequest.DefaultWebProxy;
+			WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", 9);
+			try
+			{
+				ChooseStation(page, "00000311");
+				// The failure's box is shown from the request's own thread: close it on that thread.
+				Form box = null;
+				WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm")) != null);
+				box.Invoke(new Action(box.Close));
+			}
+			finally
+			{
+				WebRequest.DefaultWebProxy = stationService;
+			}
+			// Back on the page, as when the box or another page closes.
+			Run(() => typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { EventArgs.Empty }));
+			Assert.False(Get(() => messageLabel.Visible));
 		}
 
 		[Fact]

@@ -173,6 +173,20 @@ namespace Ixdalor.Tests
 		}
 
 		[Fact]
+		public void TheReportPagesShowAnAfternoonEventTimeOnThe24HourClock()
+		{
+			Func<Form>[] pages = { () => new SprayingForm(), () => new DiseaseOutbreakForm(), () => new PestOccurrenceForm(), () => new ExtremeEventForm() };
+			foreach (Func<Form> create in pages)
+			{
+				Form form = Get(create);
+				Run(() => form.Show());
+				DateTimePicker eventDate = Find<DateTimePicker>(form, "eventDateDateTimePicker");
+				Run(() => eventDate.Value = new DateTime(2026, 6, 3, 14, 30, 0));
+				Assert.Equal("03.06.2026 14:30", Get(() => eventDate.Text));
+			}
+		}
+
+		[Fact]
 		public void DiseaseModelClosesViewDataBackToTheGraph()
 		{
 			DiseaseClimateForm page = GraphPage();
