@@ -231,9 +231,9 @@ namespace Ixdalor
 
         private void aboutMenuItem_Click(object sender, EventArgs e)
         {
-            AboutForm eaboutForm = new AboutForm();
-            eaboutForm.Owner = this;
-            eaboutForm.Show();
+            AboutForm aboutForm = new AboutForm();
+            aboutForm.Owner = this;
+            aboutForm.Show();
         }
 
         private void viewDataMenuItem_Click(object sender, EventArgs e)

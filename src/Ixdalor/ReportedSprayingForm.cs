@@ -12,7 +12,7 @@ namespace Ixdalor
 		private System.Windows.Forms.MainMenu reportedSprayingFormMenu;
 		private System.Windows.Forms.MenuItem cancelMenuItem;
 		private System.Windows.Forms.DataGrid rSprayingDataGrid;
-		private System.Windows.Forms.MenuItem menuItem1;
+		private System.Windows.Forms.MenuItem viewMenuItem;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -36,13 +36,13 @@ namespace Ixdalor
 			this.reportedSprayingFormMenu = new System.Windows.Forms.MainMenu();
 			this.cancelMenuItem = new System.Windows.Forms.MenuItem();
 			this.rSprayingDataGrid = new System.Windows.Forms.DataGrid();
-			this.menuItem1 = new System.Windows.Forms.MenuItem();
+			this.viewMenuItem = new System.Windows.Forms.MenuItem();
 			this.SuspendLayout();
 			// 
 			// reportedSprayingFormMenu
 			// 
 			this.reportedSprayingFormMenu.MenuItems.Add(this.cancelMenuItem);
-			this.reportedSprayingFormMenu.MenuItems.Add(this.menuItem1);
+			this.reportedSprayingFormMenu.MenuItems.Add(this.viewMenuItem);
 			// 
 			// cancelMenuItem
 			// 
@@ -57,9 +57,9 @@ namespace Ixdalor
 			this.rSprayingDataGrid.Size = new System.Drawing.Size(234, 262);
 			this.rSprayingDataGrid.TabIndex = 0;
 			// 
-			// menuItem1
+			// viewMenuItem
 			// 
-			this.menuItem1.Text = "View";
+			this.viewMenuItem.Text = "View";
 			// 
 			// ReportedSprayingForm
 			// 
