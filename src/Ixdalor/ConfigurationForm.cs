@@ -62,9 +62,7 @@ namespace Ixdalor
 
 			//Retrieving station data
 			DataRow cRow;
-			// j advances once per ReturnDataInfo entry, so it always equals i; ReturnDataSet is
-			// read by position and must line up with ReturnDataInfo.
-			int j=0;
+			// ReturnDataSet is read by position and must line up with ReturnDataInfo.
 			// Only the six listed field names become rows, in the order the service returns them;
 			// any other name is skipped but still consumes its value slot.
 			for (int i=0; i<cidistationconfigGetDataObj.DataSetMain.ReturnDataInfo.Length; i++)
@@ -73,7 +71,7 @@ namespace Ixdalor
 				{
 					cRow = Config.NewRow();
 					cRow[0] = cidistationconfigGetDataObj.DataSetMain.ReturnDataInfo[i].s_name;
-					cRow[1] = cidistationconfigGetDataObj.DataSetMain.ReturnDataSet[j];
+					cRow[1] = cidistationconfigGetDataObj.DataSetMain.ReturnDataSet[i];
 					Config.Rows.Add(cRow);
 				}
 				else
@@ -82,7 +80,7 @@ namespace Ixdalor
 					{
 						cRow = Config.NewRow();
 						cRow[0] = cidistationconfigGetDataObj.DataSetMain.ReturnDataInfo[i].s_name;
-						cRow[1] = cidistationconfigGetDataObj.DataSetMain.ReturnDataSet[j];
+						cRow[1] = cidistationconfigGetDataObj.DataSetMain.ReturnDataSet[i];
 						Config.Rows.Add(cRow);
 					}
 					else
@@ -91,7 +89,7 @@ namespace Ixdalor
 						{
 							cRow = Config.NewRow();
 							cRow[0] = cidistationconfigGetDataObj.DataSetMain.ReturnDataInfo[i].s_name;
-							cRow[1] = cidistationconfigGetDataObj.DataSetMain.ReturnDataSet[j];
+							cRow[1] = cidistationconfigGetDataObj.DataSetMain.ReturnDataSet[i];
 							Config.Rows.Add(cRow);
 						}
 						else
@@ -100,7 +98,7 @@ namespace Ixdalor
 							{
 								cRow = Config.NewRow();
 								cRow[0] = cidistationconfigGetDataObj.DataSetMain.ReturnDataInfo[i].s_name;
-								cRow[1] = cidistationconfigGetDataObj.DataSetMain.ReturnDataSet[j];
+								cRow[1] = cidistationconfigGetDataObj.DataSetMain.ReturnDataSet[i];
 								Config.Rows.Add(cRow);
 							}
 							else
@@ -109,7 +107,7 @@ namespace Ixdalor
 								{
 									cRow = Config.NewRow();
 									cRow[0] = cidistationconfigGetDataObj.DataSetMain.ReturnDataInfo[i].s_name;
-									cRow[1] = cidistationconfigGetDataObj.DataSetMain.ReturnDataSet[j];
+									cRow[1] = cidistationconfigGetDataObj.DataSetMain.ReturnDataSet[i];
 									Config.Rows.Add(cRow);
 								}
 								else
@@ -118,7 +116,7 @@ namespace Ixdalor
 									{
 										cRow = Config.NewRow();
 										cRow[0] = cidistationconfigGetDataObj.DataSetMain.ReturnDataInfo[i].s_name;
-										cRow[1] = cidistationconfigGetDataObj.DataSetMain.ReturnDataSet[j];
+										cRow[1] = cidistationconfigGetDataObj.DataSetMain.ReturnDataSet[i];
 										Config.Rows.Add(cRow);
 									}
 								}
@@ -126,7 +124,6 @@ namespace Ixdalor
 						}
 					}
 				}
-                j++;
 			}
             System.Windows.Forms.Cursor.Current = Cursors.Default;
 		}
