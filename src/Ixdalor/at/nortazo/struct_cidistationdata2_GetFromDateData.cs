@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace Ixdalor. at. nortazo
+namespace Ixdalor.at.nortazo
 {
 
     [System.Xml.Serialization.SoapType(Namespace="http://nortazo.at")]

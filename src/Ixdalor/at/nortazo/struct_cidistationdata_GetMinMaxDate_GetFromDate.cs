@@ -2,7 +2,7 @@ using System;
 
 using System.Xml.Serialization;
 
-namespace Ixdalor. at. nortazo
+namespace Ixdalor.at.nortazo
 {
 
 
